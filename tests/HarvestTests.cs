@@ -98,7 +98,7 @@ namespace YandexParser.Tests
                 driver.Press("btnGO");
 
                 Assert.Equal(SearchServer.Moscow.Take(10), Lines(driver, "tbOutput"));
-                Assert.Single(Lines(driver, "tbLinks"), page => page.StartsWith("http://www.google.ru/search?hl=ru&as_q="));
+                Assert.StartsWith("http://www.google.ru/search?hl=ru&as_q=", Assert.Single(Lines(driver, "tbLinks")));
             }
         }
 
