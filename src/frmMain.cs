@@ -26,13 +26,15 @@ namespace YandexParser
         /// <summary>
         /// Reads the regex list as one pattern per line, splitting on CR after dropping LF. Indices
         /// 1 and 2 are used for the first engine, 4 and 5 for the second. On any download failure
-        /// _regexes stays null.
+        /// _regexes stays null, so the error is shown and btnGO is disabled.
         /// </summary>
         private void SetRegexes() {
             try {
                 WebClient wc = new WebClient();
                 _regexes = wc.DownloadString("http://updates.example/YandexParserRegex.txt").Replace("\n", "").Split('\r');
-            } catch {
+            } catch (Exception ex) {
+                btnGO.Enabled = false;
+                MessageBox.Show("Не удалось загрузить список регулярных выражений: " + ex.Message);
             }
 
         }

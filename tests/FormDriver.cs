@@ -13,12 +13,11 @@ namespace YandexParser.Tests
     /// </summary>
     public sealed class FormDriver : IDisposable
     {
-        public readonly frmMain Form = new frmMain();
+        public readonly frmMain Form;
         private readonly Timer _answer = new Timer { Interval = 100 };
 
         public FormDriver()
         {
-            Form.Show();
             _answer.Tick += delegate
             {
                 Form dialog = Application.OpenForms[Application.OpenForms.Count - 1];
@@ -26,6 +25,8 @@ namespace YandexParser.Tests
                     dialog.BeginInvoke((Action)(() => dialog.AcceptButton.PerformClick()));
             };
             _answer.Start();
+            Form = new frmMain();
+            Form.Show();
         }
 
         public T Get<T>(string field)

@@ -114,6 +114,26 @@ namespace YandexParser.Tests
         }
 
         [Fact]
+        public void WithoutTheRegexListGoStaysOff()
+        {
+            IWebProxy proxy = WebRequest.DefaultWebProxy;
+            WebRequest.DefaultWebProxy = new WebProxy("http://127.0.0.1:9");
+            try
+            {
+                using (FormDriver driver = Harvester("москва"))
+                {
+                    driver.Press("btnGO");
+
+                    Assert.Empty(Lines(driver, "tbLinks"));
+                }
+            }
+            finally
+            {
+                WebRequest.DefaultWebProxy = proxy;
+            }
+        }
+
+        [Fact]
         public void StopDuringThePauseFollowsNoMorePages()
         {
             using (FormDriver driver = Harvester("москва"))
