@@ -187,6 +187,7 @@ namespace YandexParser
             bool wasSearch = false;
             foreach (string key in tbKeys.Lines)
             {
+                if (_stoppingFlag) break;
                 pbMain.Value++;
                 string kw = key.Trim();
                 if (kw == "")
@@ -214,6 +215,7 @@ namespace YandexParser
             {
                 foreach (string request in tbSpecZaproc.Lines)
                 {
+                    if (_stoppingFlag) break;
                     pbMain.Value++;
                     string sqr = request.Trim();
                     if (sqr == "")
@@ -251,7 +253,6 @@ namespace YandexParser
         private void btnStop_Click(object sender, EventArgs e)
         {
             btnStop.Enabled = false;
-            btnGO.Enabled = true;
             _stoppingFlag = true;
         }
 

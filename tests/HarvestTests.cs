@@ -134,16 +134,20 @@ namespace YandexParser.Tests
         }
 
         [Fact]
-        public void StopDuringThePauseFollowsNoMorePages()
+        public void StopDuringThePauseEndsTheRun()
         {
-            using (FormDriver driver = Harvester("москва"))
+            using (FormDriver driver = Harvester("москва\r\nnews"))
             using (System.Windows.Forms.Timer stop = new System.Windows.Forms.Timer { Interval = 50 })
             {
                 driver.Get<TextBox>("tbPause").Text = "1";
                 stop.Tick += delegate
                 {
-                    if (driver.Get<Label>("lblParsedCnt").Text != "0")
-                        driver.Press("btnStop");
+                    if (driver.Get<Label>("lblParsedCnt").Text == "0")
+                        return;
+                    stop.Stop();
+                    driver.Press("btnStop");
+                    // Go before the stopped run has ended starts no second run inside it.
+                    driver.Press("btnGO");
                 };
                 stop.Start();
                 driver.Press("btnGO");
