@@ -135,9 +135,11 @@ namespace YandexParser
             lblParsedCnt.Text = _parsedCnt.ToString();
 
             {
-                // tbPause is in seconds. "7" gives 700 ticks of 10 ms, or 7 s. Non-numeric text
-                // makes Convert.ToInt16 throw.
-                for (int i = Convert.ToInt16(tbPause.Text) * 100; i > 0; i--)
+                // tbPause is in seconds. "7" gives 700 ticks of 10 ms, or 7 s. Empty or non-numeric
+                // text gives no pause.
+                short pause;
+                short.TryParse(tbPause.Text, out pause);
+                for (int i = pause * 100; i > 0; i--)
                 {
                     if (_stoppingFlag) return;
                     Thread.Sleep(10);
