@@ -57,7 +57,7 @@ namespace YandexParser
                 string tmp;
                 foreach (string links in tbOutput.Lines)
                 {
-                    tmp = links.Replace("http://", ""); ;
+                    tmp = links.Replace("http://", "").Replace("https://", ""); ;
                     if (cbOnlyHosts.Checked && tmp.Contains("/"))
                     {
                         tmp = tmp.Substring(0, tmp.IndexOf("/"));

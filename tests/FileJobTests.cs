@@ -40,7 +40,7 @@ namespace YandexParser.Tests
             string file = NewFile();
             using (FormDriver driver = new FormDriver())
             {
-                driver.Get<TextBox>("tbOutput").Text = "http://пример.рф/a/b\r\nhttp://ya.ru/x\r\nhttp://пример.рф/c\r\nhttp://ya.ru";
+                driver.Get<TextBox>("tbOutput").Text = "http://пример.рф/a/b\r\nhttps://ya.ru/x\r\nhttp://пример.рф/c\r\nhttp://ya.ru";
                 driver.Get<ComboBox>("cbSave").Text = "windows-1251";
                 driver.Get<SaveFileDialog>("saveFileDialog1").FileName = file;
 
