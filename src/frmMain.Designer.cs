@@ -162,7 +162,7 @@ namespace YandexParser {
             btnLoadKeys.TabIndex = 7;
             btnLoadKeys.Text = "из файла";
             btnLoadKeys.UseVisualStyleBackColor = true;
-            btnLoadKeys.Click += new EventHandler(button2_Click);
+            btnLoadKeys.Click += new EventHandler(btnLoadKeys_Click);
             // 
             // btnSave
             // 

@@ -41,7 +41,7 @@ namespace YandexParser
 
 
         
-        private void button2_Click(object sender, EventArgs e)
+        private void btnLoadKeys_Click(object sender, EventArgs e)
         {
             if (openFileDialog1.ShowDialog() == DialogResult.OK)
             {
