@@ -39,7 +39,7 @@ namespace YandexParser {
             btnStop = new System.Windows.Forms.Button();
             YaParseRadioButton = new System.Windows.Forms.RadioButton();
             GooParseRadioButton = new System.Windows.Forms.RadioButton();
-            OnLyTopCheckBox = new System.Windows.Forms.CheckBox();
+            OnlyTopCheckBox = new System.Windows.Forms.CheckBox();
             cbSaveKey = new System.Windows.Forms.CheckBox();
             cbShortPages = new System.Windows.Forms.CheckBox();
             SuspendLayout();
@@ -289,16 +289,16 @@ namespace YandexParser {
             GooParseRadioButton.Text = "G";
             GooParseRadioButton.UseVisualStyleBackColor = true;
             // 
-            // OnLyTopCheckBox
+            // OnlyTopCheckBox
             // 
-            OnLyTopCheckBox.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
-            OnLyTopCheckBox.AutoSize = true;
-            OnLyTopCheckBox.Location = new System.Drawing.Point(500, 247);
-            OnLyTopCheckBox.Name = "OnLyTopCheckBox";
-            OnLyTopCheckBox.Size = new System.Drawing.Size(95, 17);
-            OnLyTopCheckBox.TabIndex = 18;
-            OnLyTopCheckBox.Text = "Только 1 стр.";
-            OnLyTopCheckBox.UseVisualStyleBackColor = true;
+            OnlyTopCheckBox.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
+            OnlyTopCheckBox.AutoSize = true;
+            OnlyTopCheckBox.Location = new System.Drawing.Point(500, 247);
+            OnlyTopCheckBox.Name = "OnlyTopCheckBox";
+            OnlyTopCheckBox.Size = new System.Drawing.Size(95, 17);
+            OnlyTopCheckBox.TabIndex = 18;
+            OnlyTopCheckBox.Text = "Только 1 стр.";
+            OnlyTopCheckBox.UseVisualStyleBackColor = true;
             // 
             // cbSaveKey
             // 
@@ -326,7 +326,7 @@ namespace YandexParser {
             ClientSize = new System.Drawing.Size(929, 526);
             Controls.Add(cbShortPages);
             Controls.Add(cbSaveKey);
-            Controls.Add(OnLyTopCheckBox);
+            Controls.Add(OnlyTopCheckBox);
             Controls.Add(GooParseRadioButton);
             Controls.Add(YaParseRadioButton);
             Controls.Add(btnStop);
@@ -384,7 +384,7 @@ namespace YandexParser {
         private System.Windows.Forms.Button btnStop;
         private System.Windows.Forms.RadioButton YaParseRadioButton;
         private System.Windows.Forms.RadioButton GooParseRadioButton;
-        private System.Windows.Forms.CheckBox OnLyTopCheckBox;
+        private System.Windows.Forms.CheckBox OnlyTopCheckBox;
         private System.Windows.Forms.CheckBox cbSaveKey;
         private String[] _regexes;
         private System.Windows.Forms.CheckBox cbShortPages;

@@ -150,7 +150,7 @@ namespace YandexParser
 
             // Paging recurses once per results page, so the call depth grows with the number of
             // pages followed.
-            if (OnLyTopCheckBox.Checked) return;
+            if (OnlyTopCheckBox.Checked) return;
             {
                 if (GooParseRadioButton.Checked)
                     rgx = new Regex(_regexes[5], RegexOptions.Singleline);

@@ -94,7 +94,7 @@ namespace YandexParser.Tests
             using (FormDriver driver = Harvester("москва"))
             {
                 driver.Get<RadioButton>("GooParseRadioButton").Checked = true;
-                driver.Get<CheckBox>("OnLyTopCheckBox").Checked = true;
+                driver.Get<CheckBox>("OnlyTopCheckBox").Checked = true;
                 driver.Press("btnGO");
 
                 Assert.Equal(SearchServer.Moscow.Take(10), Lines(driver, "tbOutput"));
