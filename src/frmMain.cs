@@ -53,11 +53,11 @@ namespace YandexParser
         {
             if (saveFileDialog1.ShowDialog() == DialogResult.OK)
             {
-                List<string> onlyh = new List<string>();
+                List<string> savedLines = new List<string>();
                 string tmp;
-                foreach (string links in tbOutput.Lines)
+                foreach (string line in tbOutput.Lines)
                 {
-                    tmp = links.Replace("http://", "").Replace("https://", ""); ;
+                    tmp = line.Replace("http://", "").Replace("https://", "");
                     if (cbOnlyHosts.Checked && tmp.Contains("/"))
                     {
                         tmp = tmp.Substring(0, tmp.IndexOf("/"));
@@ -65,16 +65,16 @@ namespace YandexParser
                     if (cbKillDoubles.Checked) {
                         // List.Contains is a linear scan, so deduplication costs O(n²) over the
                         // output lines.
-                        if (!onlyh.Contains(tmp))
-                            onlyh.Add(tmp);
+                        if (!savedLines.Contains(tmp))
+                            savedLines.Add(tmp);
                     } else {
-                        onlyh.Add(tmp);
+                        savedLines.Add(tmp);
                     }
 
 
                 }
 
-                File.WriteAllLines(saveFileDialog1.FileName, onlyh.ToArray(), Encoding.GetEncoding(cbSave.Text));
+                File.WriteAllLines(saveFileDialog1.FileName, savedLines.ToArray(), Encoding.GetEncoding(cbSave.Text));
             }
         }
 
