@@ -157,18 +157,16 @@ namespace YandexParser
                 else
                     rgx = new Regex(_regexes[2], RegexOptions.Singleline);
                 Match m = rgx.Match(wbMain.DocumentText);
+                string nextpage = m.Groups["url"].Value.Trim();
+                if (nextpage != "")
                 {
-                    string nextpage = m.Groups["url"].Value.Trim();
-                    if (nextpage != "")
-                    {
-                        // The link comes from raw HTML, so the entity must be unescaped before
-                        // navigating.
-                        nextpage = nextpage.Replace("&amp;", "&");
-                        if (GooParseRadioButton.Checked)
-                            ParsePage("http://www.google.ru" + nextpage);
-                        else
-                            ParsePage("http://www.yandex.ru" + nextpage);
-                    }
+                    // The link comes from raw HTML, so the entity must be unescaped before
+                    // navigating.
+                    nextpage = nextpage.Replace("&amp;", "&");
+                    if (GooParseRadioButton.Checked)
+                        ParsePage("http://www.google.ru" + nextpage);
+                    else
+                        ParsePage("http://www.yandex.ru" + nextpage);
                 }
             }
         }
