@@ -217,10 +217,10 @@ namespace YandexParser
                 {
                     if (_stoppingFlag) break;
                     pbMain.Value++;
-                    string sqr = request.Trim();
-                    if (sqr == "")
+                    string requestUrl = request.Trim();
+                    if (requestUrl == "")
                         continue;
-                    ParsePage(sqr);
+                    ParsePage(requestUrl);
                 }
             }
 
