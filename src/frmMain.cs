@@ -206,7 +206,7 @@ namespace YandexParser
                 {
                     if (cbShortPages.Checked == false)
                         numdoc = "numdoc=50&";
-                    ParsePage("http://yandex.ru/yandsearch?" + numdoc + "text=" + System.Web.HttpUtility.UrlEncode(key));
+                    ParsePage("http://yandex.ru/yandsearch?" + numdoc + "text=" + HttpUtility.UrlEncode(key));
                 }
                 wasSearch = true;
             }
